@@ -15,8 +15,7 @@ public class FacebookShare : MonoBehaviour {
 		// EscapeUriString as they are.
 		string url = RuntimeServices.op_Addition ("u=", "http://classroomclipart.com/images/gallery/Clipart/Animals/Cat_Clipart/cat-kitten-910.jpg");
 		string caption = RuntimeServices.op_Addition ("&caption=", WWW.EscapeURL ("Good3"));	
-		string share_url = fb_link;
-		share_url = RuntimeServices.op_Addition (share_url, Uri.EscapeUriString (RuntimeServices.op_Addition (url, caption)));
+		string share_url = RuntimeServices.op_Addition (fb_link, Uri.EscapeUriString (RuntimeServices.op_Addition (url, caption)));
 		Application.OpenURL (share_url);
 	}
 
@@ -25,8 +24,7 @@ public class FacebookShare : MonoBehaviour {
 		string url = RuntimeServices.op_Addition ("u=", "https://play.google.com/store/apps/details?id=com.example.game");
 		string caption = RuntimeServices.op_Addition ("&caption=", WWW.EscapeURL ("Good3"));
 		string description = RuntimeServices.op_Addition ("&description=", WWW.EscapeURL ("Good2"));
-		string share_url = fb_link;
-		share_url = RuntimeServices.op_Addition (share_url, Uri.EscapeUriString (RuntimeServices.op_Addition (RuntimeServices.op_Addition (url, caption), description)));
+		string share_url = RuntimeServices.op_Addition (fb_link, Uri.EscapeUriString (RuntimeServices.op_Addition (RuntimeServices.op_Addition (url, caption), description)));
 		Application.OpenURL (share_url);
 	}
 
